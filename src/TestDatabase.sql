@@ -1,0 +1,13 @@
+CREATE TABLE SetupEmployee (
+    EmployeeID INT NOT NULL PRIMARY KEY,
+    Name NVARCHAR NOT NULL,
+    FatherName NVARCHAR NOT NULL,
+    CNIC NVARCHAR NOT NULL,
+    Code NVARCHAR NOT NULL,
+    SaleDescription NVARCHAR NOT NULL,
+    Designation NVARCHAR NOT NULL,
+    Department NVARCHAR NOT NULL,
+    Gender INT NOT NULL,
+    DoB DATETIME NOT NULL,
+    MaritalStatus INT NOT NULL
+);

@@ -16,6 +16,7 @@ public class EmployeeTests
     public EmployeeTests()
     {
         Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        var schema = File.ReadAllText("TestDatabase.sql");
         foreach (var file in new[] { "TestDatabase.db", Other })
         {
             File.Delete(file);
@@ -23,7 +24,7 @@ public class EmployeeTests
             using (var command = connection.CreateCommand())
             {
                 connection.Open();
-                command.CommandText = File.ReadAllText("TestDatabase.sql");
+                command.CommandText = schema;
                 command.ExecuteNonQuery();
             }
         }
